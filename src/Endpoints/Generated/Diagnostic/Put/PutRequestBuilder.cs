@@ -71,7 +71,7 @@ namespace Jalnovik.ConnectServices.MelsaFen.Stub.Diagnostic.Put {
         /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
         /// <returns>A <see cref="RequestInformation"/></returns>
         public RequestInformation ToPutRequestInformation(Action<RequestConfiguration<global::Jalnovik.ConnectServices.MelsaFen.Stub.Diagnostic.Put.PutRequestBuilder.PutRequestBuilderPutQueryParameters>>? requestConfiguration = default) {
-            var requestInfo = new RequestInformation(Method.CONNECT, UrlTemplate, PathParameters);
+            var requestInfo = new RequestInformation(Method.PUT, UrlTemplate, PathParameters);
             requestInfo.Configure(requestConfiguration);
             requestInfo.Headers.TryAdd("Accept", "application/problem+json");
             return requestInfo;

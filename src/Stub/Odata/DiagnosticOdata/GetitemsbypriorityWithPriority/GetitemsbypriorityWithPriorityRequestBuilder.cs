@@ -2,6 +2,7 @@
 #nullable enable
 #pragma warning disable CS0618
 using Microsoft.Kiota.Abstractions;
+using Microsoft.Kiota.Abstractions.Extensions;
 using Microsoft.Kiota.Abstractions.Serialization;
 using Jalnovik.ConnectServices.MelsaFen.Stub.Models;
 using System;
