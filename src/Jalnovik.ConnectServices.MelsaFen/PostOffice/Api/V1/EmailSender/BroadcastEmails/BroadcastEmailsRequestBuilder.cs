@@ -1,0 +1,39 @@
+using Microsoft.Kiota.Abstractions;
+using System.Collections.Generic;
+#pragma warning disable CS0618
+namespace Jalnovik.ConnectServices.MelsaFen.PostOffice.Api.V1.EmailSender.BroadcastEmails
+{
+    /// <summary>
+    /// Builds and executes requests for operations under \api\v1\email-sender\broadcast-emails
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class BroadcastEmailsRequestBuilder : BaseRequestBuilder
+    {
+        /// <summary>
+        /// Instantiates a new <see cref="global::Jalnovik.ConnectServices.MelsaFen.PostOffice.Api.V1.EmailSender.BroadcastEmails.BroadcastEmailsRequestBuilder"/> and sets the default values.
+        /// </summary>
+        /// <param name="pathParameters">The raw url decoded path parameters.</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public BroadcastEmailsRequestBuilder(Dictionary<string, object> pathParameters, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/api/v1/email-sender/broadcast-emails", pathParameters)
+        {
+        }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Jalnovik.ConnectServices.MelsaFen.PostOffice.Api.V1.EmailSender.BroadcastEmails.BroadcastEmailsRequestBuilder"/> and sets the default values.
+        /// </summary>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public BroadcastEmailsRequestBuilder(string rawUrl, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/api/v1/email-sender/broadcast-emails", rawUrl)
+        {
+        }
+        /// <summary>
+        /// Returns a request builder with the provided arbitrary URL. Using this method means any other path or query parameters are ignored.
+        /// </summary>
+        /// <returns>A <see cref="global::Jalnovik.ConnectServices.MelsaFen.PostOffice.Api.V1.EmailSender.BroadcastEmails.BroadcastEmailsRequestBuilder"/></returns>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        public BroadcastEmailsRequestBuilder WithUrl(string rawUrl)
+        {
+            return new global::Jalnovik.ConnectServices.MelsaFen.PostOffice.Api.V1.EmailSender.BroadcastEmails.BroadcastEmailsRequestBuilder(rawUrl, RequestAdapter);
+        }
+    }
+}
+#pragma warning restore CS0618

@@ -1,0 +1,39 @@
+using Microsoft.Kiota.Abstractions;
+using System.Collections.Generic;
+#pragma warning disable CS0618
+namespace Jalnovik.ConnectServices.MelsaFen.TenantStore.Api
+{
+    /// <summary>
+    /// Builds and executes requests for operations under \api
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class ApiRequestBuilder : BaseRequestBuilder
+    {
+        /// <summary>
+        /// Instantiates a new <see cref="global::Jalnovik.ConnectServices.MelsaFen.TenantStore.Api.ApiRequestBuilder"/> and sets the default values.
+        /// </summary>
+        /// <param name="pathParameters">The raw url decoded path parameters.</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public ApiRequestBuilder(Dictionary<string, object> pathParameters, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/api", pathParameters)
+        {
+        }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Jalnovik.ConnectServices.MelsaFen.TenantStore.Api.ApiRequestBuilder"/> and sets the default values.
+        /// </summary>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public ApiRequestBuilder(string rawUrl, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/api", rawUrl)
+        {
+        }
+        /// <summary>
+        /// Returns a request builder with the provided arbitrary URL. Using this method means any other path or query parameters are ignored.
+        /// </summary>
+        /// <returns>A <see cref="global::Jalnovik.ConnectServices.MelsaFen.TenantStore.Api.ApiRequestBuilder"/></returns>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        public ApiRequestBuilder WithUrl(string rawUrl)
+        {
+            return new global::Jalnovik.ConnectServices.MelsaFen.TenantStore.Api.ApiRequestBuilder(rawUrl, RequestAdapter);
+        }
+    }
+}
+#pragma warning restore CS0618
