@@ -1,0 +1,34 @@
+#pragma warning disable CS0618
+using Microsoft.Kiota.Abstractions;
+using System.Collections.Generic;
+namespace Jalnovik.ConnectServices.MelsaFen.ContentStorage.Api.V1
+{
+    /// <summary>
+    /// Builds and executes requests for operations under \api\v1
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class V1RequestBuilder : BaseRequestBuilder
+    {
+        /// <summary>The publicBlobStorage property</summary>
+        public global::Jalnovik.ConnectServices.MelsaFen.ContentStorage.Api.V1.PublicBlobStorage.PublicBlobStorageRequestBuilder PublicBlobStorage
+        {
+            get => new global::Jalnovik.ConnectServices.MelsaFen.ContentStorage.Api.V1.PublicBlobStorage.PublicBlobStorageRequestBuilder(PathParameters, RequestAdapter);
+        }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Jalnovik.ConnectServices.MelsaFen.ContentStorage.Api.V1.V1RequestBuilder"/> and sets the default values.
+        /// </summary>
+        /// <param name="pathParameters">Path parameters for the request</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public V1RequestBuilder(Dictionary<string, object> pathParameters, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/api/v1", pathParameters)
+        {
+        }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Jalnovik.ConnectServices.MelsaFen.ContentStorage.Api.V1.V1RequestBuilder"/> and sets the default values.
+        /// </summary>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public V1RequestBuilder(string rawUrl, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/api/v1", rawUrl)
+        {
+        }
+    }
+}
