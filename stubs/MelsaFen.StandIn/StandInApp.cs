@@ -18,7 +18,13 @@ public static class StandInApp
         var app = builder.Build();
         app.UseExceptionHandler();
 
-        app.MapGroup("/stub").MapStubDiagnostic();
+        var stub = app.MapGroup("/stub");
+        stub.MapStubDiagnostic();
+        stub.MapStubApi();
+        stub.MapStubOData();
+        app.MapGroup("/postoffice").MapPostOffice();
+        app.MapGroup("/jobscheduler").MapJobScheduler();
+        app.MapGroup("/contentstorage").MapContentStorage();
         return app;
     }
 }

@@ -10,7 +10,7 @@ public static class StubDiagnosticRoutes
         diagnostic.MapGet("/get", (HttpRequest request) => Results.Json(new
         {
             method = request.Method,
-            path = request.PathBase + request.Path,
+            path = request.Path.Value,
             query = request.QueryString.Value,
             time = DateTimeOffset.UtcNow,
         }));

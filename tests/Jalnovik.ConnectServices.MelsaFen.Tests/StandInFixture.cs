@@ -1,3 +1,6 @@
+using Jalnovik.ConnectServices.MelsaFen.ContentStorage;
+using Jalnovik.ConnectServices.MelsaFen.JobScheduler;
+using Jalnovik.ConnectServices.MelsaFen.PostOffice;
 using Jalnovik.ConnectServices.MelsaFen.Stub;
 using MelsaFen.StandIn;
 using Microsoft.AspNetCore.Builder;
@@ -33,6 +36,12 @@ public sealed class StandInFixture : IAsyncLifetime
         new(new AnonymousAuthenticationProvider(), httpClient: httpClient) { BaseUrl = $"{BaseUrl}/{service}" };
 
     public StubHttpClient Stub(HttpClient? httpClient = null) => new(Adapter("stub", httpClient));
+
+    public PostOfficeHttpClient PostOffice() => new(Adapter("postoffice"));
+
+    public JobSchedulerHttpClient JobScheduler() => new(Adapter("jobscheduler"));
+
+    public ContentStorageHttpClient ContentStorage() => new(Adapter("contentstorage"));
 }
 
 [CollectionDefinition(Name)]

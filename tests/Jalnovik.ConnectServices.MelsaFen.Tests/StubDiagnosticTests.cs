@@ -1,5 +1,3 @@
-using Microsoft.Kiota.Abstractions.Serialization;
-
 namespace Jalnovik.ConnectServices.MelsaFen.Tests;
 
 [Collection(StandInCollection.Name)]
@@ -8,14 +6,14 @@ public class StubDiagnosticTests(StandInFixture standIn)
     [Fact]
     public async Task GetReturnsWhatTheStandInSawOfTheRequest()
     {
-        var before = DateTimeOffset.UtcNow;
+        var before = DateTime.UtcNow;
 
         var response = await standIn.Stub().Diagnostic.GetPath.GetAsGetGetResponseAsync();
 
         Assert.NotNull(response);
         Assert.Equal("GET", response.AdditionalData["method"]);
         Assert.Equal("/stub/diagnostic/get", response.AdditionalData["path"]);
-        Assert.InRange(DateTimeOffset.Parse((string)response.AdditionalData["time"]), before.AddSeconds(-1), DateTimeOffset.UtcNow);
+        Assert.InRange(((DateTime)response.AdditionalData["time"]).ToUniversalTime(), before.AddSeconds(-1), DateTime.UtcNow);
     }
 
     [Fact]

@@ -30,5 +30,14 @@ namespace Jalnovik.ConnectServices.MelsaFen.ContentStorage.Api
         public ApiRequestBuilder(string rawUrl, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/api", rawUrl)
         {
         }
+        /// <summary>
+        /// Returns a request builder with the provided arbitrary URL. Using this method means any other path or query parameters are ignored.
+        /// </summary>
+        /// <returns>A <see cref="global::Jalnovik.ConnectServices.MelsaFen.ContentStorage.Api.ApiRequestBuilder"/></returns>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        public global::Jalnovik.ConnectServices.MelsaFen.ContentStorage.Api.ApiRequestBuilder WithUrl(string rawUrl)
+        {
+            return new global::Jalnovik.ConnectServices.MelsaFen.ContentStorage.Api.ApiRequestBuilder(rawUrl, RequestAdapter);
+        }
     }
 }

@@ -30,5 +30,14 @@ namespace Jalnovik.ConnectServices.MelsaFen.ContentStorage.Api.V1
         public V1RequestBuilder(string rawUrl, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/api/v1", rawUrl)
         {
         }
+        /// <summary>
+        /// Returns a request builder with the provided arbitrary URL. Using this method means any other path or query parameters are ignored.
+        /// </summary>
+        /// <returns>A <see cref="global::Jalnovik.ConnectServices.MelsaFen.ContentStorage.Api.V1.V1RequestBuilder"/></returns>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        public global::Jalnovik.ConnectServices.MelsaFen.ContentStorage.Api.V1.V1RequestBuilder WithUrl(string rawUrl)
+        {
+            return new global::Jalnovik.ConnectServices.MelsaFen.ContentStorage.Api.V1.V1RequestBuilder(rawUrl, RequestAdapter);
+        }
     }
 }

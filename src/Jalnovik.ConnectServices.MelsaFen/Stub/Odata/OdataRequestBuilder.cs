@@ -39,6 +39,15 @@ namespace Jalnovik.ConnectServices.MelsaFen.Stub.Odata {
         public OdataRequestBuilder(string rawUrl, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/odata", rawUrl)
         {
         }
+        /// <summary>
+        /// Returns a request builder with the provided arbitrary URL. Using this method means any other path or query parameters are ignored.
+        /// </summary>
+        /// <returns>A <see cref="global::Jalnovik.ConnectServices.MelsaFen.Stub.Odata.OdataRequestBuilder"/></returns>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        public global::Jalnovik.ConnectServices.MelsaFen.Stub.Odata.OdataRequestBuilder WithUrl(string rawUrl)
+        {
+            return new global::Jalnovik.ConnectServices.MelsaFen.Stub.Odata.OdataRequestBuilder(rawUrl, RequestAdapter);
+        }
     }
 }
 #pragma warning restore CS0618

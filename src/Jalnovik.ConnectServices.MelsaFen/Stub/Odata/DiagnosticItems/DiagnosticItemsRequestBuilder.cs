@@ -48,6 +48,15 @@ namespace Jalnovik.ConnectServices.MelsaFen.Stub.Odata.DiagnosticItems {
         {
         }
         /// <summary>
+        /// Returns a request builder with the provided arbitrary URL. Using this method means any other path or query parameters are ignored.
+        /// </summary>
+        /// <returns>A <see cref="global::Jalnovik.ConnectServices.MelsaFen.Stub.Odata.DiagnosticItems.DiagnosticItemsRequestBuilder"/></returns>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        public global::Jalnovik.ConnectServices.MelsaFen.Stub.Odata.DiagnosticItems.DiagnosticItemsRequestBuilder WithUrl(string rawUrl)
+        {
+            return new global::Jalnovik.ConnectServices.MelsaFen.Stub.Odata.DiagnosticItems.DiagnosticItemsRequestBuilder(rawUrl, RequestAdapter);
+        }
+        /// <summary>
         /// Provides operations to call the getitemsbypriority method.
         /// </summary>
         /// <param name="priority">Usage: priority={priority}</param>

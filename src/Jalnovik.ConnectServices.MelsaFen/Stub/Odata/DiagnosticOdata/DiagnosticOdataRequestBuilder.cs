@@ -34,6 +34,15 @@ namespace Jalnovik.ConnectServices.MelsaFen.Stub.Odata.DiagnosticOdata {
         {
         }
         /// <summary>
+        /// Returns a request builder with the provided arbitrary URL. Using this method means any other path or query parameters are ignored.
+        /// </summary>
+        /// <returns>A <see cref="global::Jalnovik.ConnectServices.MelsaFen.Stub.Odata.DiagnosticOdata.DiagnosticOdataRequestBuilder"/></returns>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        public global::Jalnovik.ConnectServices.MelsaFen.Stub.Odata.DiagnosticOdata.DiagnosticOdataRequestBuilder WithUrl(string rawUrl)
+        {
+            return new global::Jalnovik.ConnectServices.MelsaFen.Stub.Odata.DiagnosticOdata.DiagnosticOdataRequestBuilder(rawUrl, RequestAdapter);
+        }
+        /// <summary>
         /// Provides operations to call the getitemsbypriority method.
         /// </summary>
         /// <param name="priority">Usage: priority={priority}</param>

@@ -32,6 +32,15 @@ namespace Jalnovik.ConnectServices.MelsaFen.Stub.Odata.DiagnosticOdata.WithKey {
         public WithKeyRequestBuilder(string rawUrl, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/odata/diagnostic-odata/({key})", rawUrl)
         {
         }
+        /// <summary>
+        /// Returns a request builder with the provided arbitrary URL. Using this method means any other path or query parameters are ignored.
+        /// </summary>
+        /// <returns>A <see cref="global::Jalnovik.ConnectServices.MelsaFen.Stub.Odata.DiagnosticOdata.WithKey.WithKeyRequestBuilder"/></returns>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        public global::Jalnovik.ConnectServices.MelsaFen.Stub.Odata.DiagnosticOdata.WithKey.WithKeyRequestBuilder WithUrl(string rawUrl)
+        {
+            return new global::Jalnovik.ConnectServices.MelsaFen.Stub.Odata.DiagnosticOdata.WithKey.WithKeyRequestBuilder(rawUrl, RequestAdapter);
+        }
     }
 }
 #pragma warning restore CS0618
