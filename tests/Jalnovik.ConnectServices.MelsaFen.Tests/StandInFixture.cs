@@ -22,7 +22,7 @@ public sealed class StandInFixture : IAsyncLifetime
 
     public async Task InitializeAsync()
     {
-        app = StandInApp.Create(["--Port=0", $"--Outbox={Outbox}", $"--BlobRoot={BlobRoot}"]);
+        app = StandInApp.Create(["--Port=0", "--environment=Testing", $"--Outbox={Outbox}", $"--BlobRoot={BlobRoot}"]);
         await app.StartAsync();
         BaseUrl = app.Urls.Single();
     }
