@@ -12,7 +12,7 @@ public static class PostOfficeRoutes
     public static void MapPostOffice(this IEndpointRouteBuilder routes)
     {
         var configuration = routes.ServiceProvider.GetRequiredService<IConfiguration>();
-        var outbox = configuration["Outbox"] ?? Path.Combine(Directory.GetCurrentDirectory(), "outbox");
+        var outbox = configuration["Outbox"] ?? Path.Combine(Path.GetTempPath(), "melsafen-standin", "outbox");
         var sender = routes.MapGroup("/api/v1/email-sender");
 
         // JSON: { "mailMessage": { "recipients": [...], "cc": [...], "subject", "body", "attachments": [...] } }
