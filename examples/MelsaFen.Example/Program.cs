@@ -21,13 +21,13 @@ var request = await stub.Diagnostic.GetPath.GetAsGetGetResponseAsync();
 Console.WriteLine($"Stub diagnostic/get: {string.Join(", ", request!.AdditionalData.Select(p => $"{p.Key}={p.Value}"))}");
 
 var postOffice = new PostOfficeHttpClient(Adapter("postoffice"));
-await postOffice.Api.V1.EmailSender.SendSimpleEmail.PostAsync(new SendSimpleEmailRequest
+var sent = await postOffice.Api.V1.EmailSender.SendSimpleEmail.PostAsync(new SendSimpleEmailRequest
 {
     Recipients = [new MailAddress { Address = "ada@example.com", DisplayName = "Ada" }],
     Subject = "Hello from the example",
     Body = "Sent through PostOfficeHttpClient.",
 });
-Console.WriteLine("PostOffice send-simple-email: accepted");
+Console.WriteLine($"PostOffice send-simple-email: {await new StreamReader(sent!).ReadToEndAsync()}");
 
 var jobScheduler = new JobSchedulerHttpClient(Adapter("jobscheduler"));
 var job = await jobScheduler.Api.V1.LinkedInLearningJobs.Trigger.DaysAgo.PostAsync(
