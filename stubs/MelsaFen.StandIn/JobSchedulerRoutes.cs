@@ -2,7 +2,6 @@
 // Jobs live in memory: triggers and enqueue add time-ticker jobs (due once, at an execution time),
 // dynamic-sql-jobs adds recurring jobs whose next execution comes from their cron expression.
 using System.Collections.Concurrent;
-using System.Text.Json;
 using Cronos;
 
 namespace MelsaFen.StandIn;
@@ -23,9 +22,9 @@ public static class JobSchedulerRoutes
             Cron is null ? ExecutionTime : Cron.GetNextOccurrence(DateTimeOffset.UtcNow, TimeZoneInfo.Utc);
     }
 
-    private sealed record DaysAgoRequest(JsonElement DaysSinceReportAvailability);
-    private sealed record SpecificDateRequest(DateTimeOffset? TargetReportDate);
-    private sealed record DateRangeRequest(DateTimeOffset? ReportStartDate, DateTimeOffset? ReportEndDate);
+    private sealed record DaysAgoRequest(int DaysSinceReportAvailability);
+    private sealed record SpecificDateRequest(DateTimeOffset TargetReportDate);
+    private sealed record DateRangeRequest(DateTimeOffset ReportStartDate, DateTimeOffset ReportEndDate);
     private sealed record EnqueueVideoProcessingRequest(string? SourceBlobPath, string? DestinationBlobPath);
     private sealed record CreateSqlRecurringRequest(string? CronExpression, string? DbConnectionString, int? DbProvider, string? SqlScriptFile);
 
@@ -50,39 +49,24 @@ public static class JobSchedulerRoutes
 
         trigger.MapPost("/days-ago", (DaysAgoRequest request) =>
         {
-            // The SDK sends an untyped value: take a number or a string holding one.
-            var value = request.DaysSinceReportAvailability;
-            var days = -1;
-            var isNumber = value.ValueKind switch
-            {
-                JsonValueKind.Number => value.TryGetInt32(out days),
-                JsonValueKind.String => int.TryParse(value.GetString(), out days),
-                _ => false,
-            };
-            if (!isNumber || days < 0)
-                return Results.Problem(statusCode: 400, title: "Invalid request", detail: "daysSinceReportAvailability must be a whole number of days, 0 or more.");
-            var reportDate = DateOnly.FromDateTime(DateTime.UtcNow).AddDays(-days);
-            return AddTimeTicker(LinkedInLearningReportFunction, DateTimeOffset.UtcNow, new { daysSinceReportAvailability = days, reportDate });
+            var reportDate = DateOnly.FromDateTime(DateTime.UtcNow).AddDays(-request.DaysSinceReportAvailability);
+            return AddTimeTicker(LinkedInLearningReportFunction, DateTimeOffset.UtcNow,
+                new { daysSinceReportAvailability = request.DaysSinceReportAvailability, reportDate });
         });
 
         trigger.MapPost("/specific-date", (SpecificDateRequest request) =>
-            request.TargetReportDate is { } date
-                ? AddTimeTicker(LinkedInLearningReportFunction, ReportExecutionTime(date), new { targetReportDate = date })
-                : Results.Problem(statusCode: 400, title: "Invalid request", detail: "targetReportDate is required."));
+            AddTimeTicker(LinkedInLearningReportFunction, ReportExecutionTime(request.TargetReportDate), request));
 
         trigger.MapPost("/date-range", (DateRangeRequest request) =>
         {
-            if (request.ReportStartDate is not { } start || request.ReportEndDate is not { } end)
-                return Results.Problem(statusCode: 400, title: "Invalid request", detail: "reportStartDate and reportEndDate are required.");
-            if (end < start)
-                return Results.Problem(statusCode: 400, title: "Invalid date range", detail: $"reportEndDate {end:O} is before reportStartDate {start:O}.");
-            return AddTimeTicker(LinkedInLearningReportFunction, ReportExecutionTime(end), new { reportStartDate = start, reportEndDate = end });
+            if (request.ReportEndDate < request.ReportStartDate)
+                return Results.Problem(statusCode: 400, title: "Invalid date range",
+                    detail: $"reportEndDate {request.ReportEndDate:O} is before reportStartDate {request.ReportStartDate:O}.");
+            return AddTimeTicker(LinkedInLearningReportFunction, ReportExecutionTime(request.ReportEndDate), request);
         });
 
         v1.MapPost("/video-processing-jobs/enqueue", (EnqueueVideoProcessingRequest request) =>
-            string.IsNullOrWhiteSpace(request.SourceBlobPath) || string.IsNullOrWhiteSpace(request.DestinationBlobPath)
-                ? Results.Problem(statusCode: 400, title: "Invalid request", detail: "sourceBlobPath and destinationBlobPath are required.")
-                : AddTimeTicker(VideoProcessingFunction, DateTimeOffset.UtcNow, request));
+            AddTimeTicker(VideoProcessingFunction, DateTimeOffset.UtcNow, request));
 
         v1.MapPost("/dynamic-sql-jobs", (CreateSqlRecurringRequest request) =>
         {
@@ -94,11 +78,8 @@ public static class JobSchedulerRoutes
 
             var job = new Job(Guid.NewGuid(), DynamicSqlFunction, null, cron, expression,
                 new { request.SqlScriptFile, request.DbProvider }); // the connection string is not kept
-            var executionTime = job.NextExecution();
-            if (executionTime is null)
-                return Results.Problem(statusCode: 400, title: "Invalid cron expression", detail: $"'{expression}' never occurs.");
             jobs.Enqueue(job);
-            return Results.Ok(new { id = job.Id, executionTime });
+            return Results.Ok(new { id = job.Id, executionTime = job.NextExecution() });
         });
 
         v1.MapGet("/jobs", () =>

@@ -30,13 +30,10 @@ public static class StubApiRoutes
 
         api.MapPost("/worker-invoker/invoke", (InvokeWorkerBody request) =>
         {
-            var iterationCount = IterationCount(request.IterationCount);
-            var error = string.IsNullOrWhiteSpace(request.WorkerName) ? "A worker name is required."
-                : iterationCount is null or < 1 ? "The iteration count must be a whole number of at least 1."
-                : null;
-            if (error is not null)
+            if (string.IsNullOrWhiteSpace(request.WorkerName))
             {
-                return Results.Problem(statusCode: StatusCodes.Status400BadRequest, title: "Invalid worker invocation", detail: error);
+                return Results.Problem(statusCode: StatusCodes.Status400BadRequest, title: "Invalid worker invocation",
+                    detail: "A worker name is required.");
             }
 
             return Results.Json(new
@@ -44,7 +41,7 @@ public static class StubApiRoutes
                 id = Guid.NewGuid(),
                 workerName = request.WorkerName,
                 jobName = request.JobName,
-                iterationCount,
+                iterationCount = request.IterationCount,
                 containerImage = request.ContainerImage,
                 status = "Accepted",
                 acceptedAt = DateTimeOffset.UtcNow,
@@ -85,15 +82,6 @@ public static class StubApiRoutes
             return Results.Problem(statusCode: StatusCodes.Status500InternalServerError, title: "The failing Stub route did not fail");
         });
     }
-
-    // The SDK sends iterationCount as an untyped value: a number, or a number in a string; 1 when not given.
-    private static int? IterationCount(JsonElement? value) => value switch
-    {
-        null => 1,
-        { ValueKind: JsonValueKind.Number } number when number.TryGetInt32(out var count) => count,
-        { ValueKind: JsonValueKind.String } text when int.TryParse(text.GetString(), out var count) => count,
-        _ => null,
-    };
 
     public sealed record InvokeWorkerBody(string? WorkerName, string? JobName, JsonElement? IterationCount, string? ContainerImage);
 

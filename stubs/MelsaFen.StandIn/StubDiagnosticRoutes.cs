@@ -76,8 +76,6 @@ public static class StubDiagnosticRoutes
 
         diagnostic.MapPost("/long-running-task-with-cancellation-handle", async (int delayInMillisecond, CancellationToken cancellationToken) =>
         {
-            if (delayInMillisecond < 0)
-                return Results.Problem(statusCode: 400, detail: "delayInMillisecond must not be negative.");
             // Ends early (the request is aborted) when the caller cancels.
             await Task.Delay(delayInMillisecond, cancellationToken);
             return Results.Json($"Completed after {delayInMillisecond} ms");
@@ -98,11 +96,10 @@ public static class StubDiagnosticRoutes
 
         // Streams: itemCount items, delayInMilliseconds apart, each route in its own format.
         diagnostic.MapGet("/stream-async-enumerable", (CancellationToken ct, int itemCount = 5, int delayInMilliseconds = 200) =>
-            BadStreamRequest(itemCount, delayInMilliseconds) ?? Results.Ok(Items(itemCount, delayInMilliseconds, ct)));
+            Results.Ok(Items(itemCount, delayInMilliseconds, ct)));
 
         diagnostic.MapGet("/stream-json-with-pipe-writer", async (HttpResponse response, CancellationToken ct, int itemCount = 5, int delayInMilliseconds = 200) =>
         {
-            if (BadStreamRequest(itemCount, delayInMilliseconds) is { } bad) return bad;
             response.ContentType = "application/json";
             using var json = new Utf8JsonWriter(response.BodyWriter);
             json.WriteStartArray();
@@ -118,14 +115,14 @@ public static class StubDiagnosticRoutes
         });
 
         diagnostic.MapGet("/stream-ndjson", (CancellationToken ct, int itemCount = 5, int delayInMilliseconds = 200) =>
-            BadStreamRequest(itemCount, delayInMilliseconds) ?? Lines("application/x-ndjson", Items(itemCount, delayInMilliseconds, ct),
+            Lines("application/x-ndjson", Items(itemCount, delayInMilliseconds, ct),
                 item => JsonSerializer.Serialize(item, JsonSerializerOptions.Web)));
 
         diagnostic.MapGet("/stream-sse", (CancellationToken ct, int itemCount = 5, int delayInMilliseconds = 200) =>
-            BadStreamRequest(itemCount, delayInMilliseconds) ?? TypedResults.ServerSentEvents(Items(itemCount, delayInMilliseconds, ct), "item"));
+            TypedResults.ServerSentEvents(Items(itemCount, delayInMilliseconds, ct), "item"));
 
         diagnostic.MapGet("/stream-text", (CancellationToken ct, int itemCount = 5, int delayInMilliseconds = 200) =>
-            BadStreamRequest(itemCount, delayInMilliseconds) ?? Lines("text/plain; charset=utf-8", Items(itemCount, delayInMilliseconds, ct),
+            Lines("text/plain; charset=utf-8", Items(itemCount, delayInMilliseconds, ct),
                 item => $"Item {item.Index} sent at {item.SentAt:O}"));
 
         // Each throw-* route throws what its SDK builder's doc comment names; the app's exception handling answers.
@@ -186,19 +183,13 @@ public static class StubDiagnosticRoutes
 
     private static IResult StatusNamed(HttpRequest request, string? requestParameters)
     {
-        if (!int.TryParse(requestParameters, out var status) || status is < 200 or > 599)
-            return Results.Problem(statusCode: 400, detail: "requestParameters must name an HTTP status code from 200 to 599.");
+        var status = int.TryParse(requestParameters, out var named) ? named : StatusCodes.Status200OK;
         if (status >= 400)
             return Results.Problem(statusCode: status, detail: $"{request.Method} asked for status {status}.");
         return status is 204 or 304
             ? Results.StatusCode(status)
             : Results.Json(new { method = request.Method, status }, statusCode: status);
     }
-
-    private static IResult? BadStreamRequest(int itemCount, int delayInMilliseconds) =>
-        itemCount is < 0 or > 10_000 || delayInMilliseconds is < 0 or > 60_000
-            ? Results.Problem(statusCode: 400, detail: "itemCount must be 0..10000 and delayInMilliseconds 0..60000.")
-            : null;
 
     private static async IAsyncEnumerable<StreamItem> Items(int itemCount, int delayInMilliseconds, [EnumeratorCancellation] CancellationToken ct)
     {

@@ -1,10 +1,7 @@
 // Stand-in for the MelsaFen Stub service, which is not part of this project: the /stub/odata routes.
 // Two in-memory sets of diagnostic items; the $-options of getitemsbypriority are applied by
 // Microsoft.AspNetCore.OData's ODataQueryOptions<T> (bound as a minimal-API parameter).
-using Microsoft.AspNetCore.OData;
 using Microsoft.AspNetCore.OData.Query;
-using Microsoft.AspNetCore.OData.Query.Validator;
-using Microsoft.OData;
 
 namespace MelsaFen.StandIn;
 
@@ -43,23 +40,10 @@ public static class StubODataRoutes
         });
 
         set.MapGet("/getitemsbypriority(priority={priority})", (int priority, ODataQueryOptions<DiagnosticItem> options) =>
-        {
-            try
-            {
-                options.Validate(new ODataValidationSettings());
-                return Results.Ok(options.ApplyTo(items.Snapshot().Where(i => i.Priority == priority).AsQueryable()));
-            }
-            catch (ODataException e)
-            {
-                return Results.Problem(statusCode: StatusCodes.Status400BadRequest, title: "Invalid query option", detail: e.Message);
-            }
-        }).WithODataOptions(o => o.Filter().OrderBy().SetMaxTop(100));
+            Results.Ok(options.ApplyTo(items.Snapshot().Where(i => i.Priority == priority).AsQueryable())));
 
         set.MapPost("/({id})/setpriority", (string id, PriorityChange body) =>
-            body.Priority is int priority
-                ? items.Change(id, item => item with { Priority = priority })
-                : Results.Problem(statusCode: StatusCodes.Status400BadRequest, title: "priority is required",
-                    detail: "The body must carry the new priority, e.g. {\"priority\":3}."));
+            items.Change(id, item => item with { Priority = body.Priority }));
 
         set.MapPatch("/{id}", (string id, ItemChanges body) => items.Change(id, item => item with
         {
@@ -73,7 +57,7 @@ public static class StubODataRoutes
 
     public sealed record DiagnosticItem(string Id, string Name, string Description, string Category, int Priority, bool IsActive, DateTimeOffset CreatedAt);
 
-    public sealed record PriorityChange(int? Priority);
+    public sealed record PriorityChange(int Priority);
 
     public sealed record ItemChanges(string? Name, string? Description, string? Category, int? Priority, bool? IsActive);
 

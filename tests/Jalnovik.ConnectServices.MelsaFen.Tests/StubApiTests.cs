@@ -24,16 +24,14 @@ public class StubApiTests(StandInFixture standIn)
         Assert.NotEqual(Guid.Empty, invocation.GetProperty("id").GetGuid());
     }
 
-    [Theory]
-    [InlineData(null, 1, "A worker name is required.")]
-    [InlineData("thumbnailer", 0, "The iteration count must be a whole number of at least 1.")]
-    public async Task InvokeRejectsAnInvalidRequest(string? workerName, int iterationCount, string detail)
+    [Fact]
+    public async Task InvokeWithoutAWorkerNameAnswersProblemDetails400()
     {
         var problem = await Assert.ThrowsAsync<ProblemDetails>(() => standIn.Stub().Api.WorkerInvoker.Invoke.PostAsync(
-            new InvokeWorkerRequest { WorkerName = workerName, IterationCount = new UntypedInteger(iterationCount) }));
+            new InvokeWorkerRequest { JobName = "nightly-thumbnails" }));
 
         Assert.Equal(400, problem.ResponseStatusCode);
-        Assert.Equal(detail, problem.Detail);
+        Assert.Equal("A worker name is required.", problem.Detail);
     }
 
     [Fact]

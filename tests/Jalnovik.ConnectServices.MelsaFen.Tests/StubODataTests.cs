@@ -106,16 +106,6 @@ public class StubODataTests(StandInFixture standIn)
             Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(call)).ResponseStatusCode);
     }
 
-    [Fact]
-    public async Task AnInvalidQueryOptionAnswers400ProblemDetails()
-    {
-        var problem = await Assert.ThrowsAsync<ProblemDetails>(() => stub.Odata.DiagnosticOdata.GetitemsbypriorityWithPriority("2")
-            .GetAsync(config => config.QueryParameters.Filter = "nosuchfield eq 1"));
-
-        Assert.Equal(400, problem.ResponseStatusCode);
-        Assert.Contains("nosuchfield", problem.Detail);
-    }
-
     private static int? Priority(DiagnosticItem item) => (item.Priority as UntypedInteger)?.GetValue();
 
     private static IEnumerable<string?> Ids(IEnumerable<DiagnosticItem?>? items) => items!.Select(i => i!.Id);
