@@ -1,7 +1,11 @@
 // Stand-in for the MelsaFen Stub service, which is not part of this project: the /stub/odata routes.
 // Two in-memory sets of diagnostic items; the $-options of getitemsbypriority are applied by
-// Microsoft.AspNetCore.OData's ODataQueryOptions<T> (bound as a minimal-API parameter).
+// Microsoft.AspNetCore.OData's ODataQueryOptions<T> (bound as a minimal-API parameter)
+// against a lower camel case EDM model.
+using Microsoft.AspNetCore.OData;
 using Microsoft.AspNetCore.OData.Query;
+using Microsoft.OData.Edm;
+using Microsoft.OData.ModelBuilder;
 
 namespace MelsaFen.StandIn;
 
@@ -29,6 +33,16 @@ public static class StubODataRoutes
         ]));
     }
 
+    // Lower camel case names, so items picked with $select read like every other answer.
+    private static readonly IEdmModel Model = BuildModel();
+
+    private static IEdmModel BuildModel()
+    {
+        var builder = new ODataConventionModelBuilder().EnableLowerCamelCase();
+        builder.EntityType<DiagnosticItem>();
+        return builder.GetEdmModel();
+    }
+
     private static DateTimeOffset At(int day) => new(2025, 1, day, 9, 0, 0, TimeSpan.Zero);
 
     private static void MapItemSet(RouteGroupBuilder set, ItemSet items)
@@ -40,7 +54,8 @@ public static class StubODataRoutes
         });
 
         set.MapGet("/getitemsbypriority(priority={priority})", (int priority, ODataQueryOptions<DiagnosticItem> options) =>
-            Results.Ok(options.ApplyTo(items.Snapshot().Where(i => i.Priority == priority).AsQueryable())));
+            Results.Ok(options.ApplyTo(items.Snapshot().Where(i => i.Priority == priority).AsQueryable())))
+            .WithODataModel(Model);
 
         set.MapPost("/({id})/setpriority", (string id, PriorityChange body) =>
             items.Change(id, item => item with { Priority = body.Priority }));

@@ -44,6 +44,15 @@ public class StubODataTests(StandInFixture standIn)
 
         Assert.Equal(["Network jitter trace", "Memory pressure check"], page!.Select(i => i.Name));
         Assert.All(page!, i => Assert.Equal(2, Priority(i)));
+
+        var picked = await items.GetitemsbypriorityWithPriority("2").GetAsync(config =>
+        {
+            config.QueryParameters.Filter = "category eq 'storage'";
+            config.QueryParameters.Select = "id,name";
+        });
+
+        Assert.Equal(["2", "5"], Ids(picked));
+        Assert.Equal(["Disk latency probe", "Cache warmup audit"], picked!.Select(i => i.Name));
     }
 
     [Fact]
