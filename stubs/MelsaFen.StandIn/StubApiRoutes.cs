@@ -1,5 +1,5 @@
 // Stand-in for the MelsaFen Stub service, which is not part of this project: the /stub/api routes.
-// worker-invoker validates and records an invocation (it commands no containers); service-discovery sends a mail
+// worker-invoker validates and accepts an invocation (it commands no containers); service-discovery sends a mail
 // to the PostOffice (setting "PostOfficeBaseUrl", default this app's own /postoffice) through the project's
 // PostOfficeHttpClient or a plain HttpClient; self-diagnostic calls a failing Stub route through the project's
 // StubHttpClient and lets the SDK's exception reach the app's KiotaGlobalExceptionHandler.

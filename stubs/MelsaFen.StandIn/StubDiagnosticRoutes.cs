@@ -1,5 +1,4 @@
 // Stand-in for the MelsaFen Stub service, which is not part of this project: the /stub/diagnostic routes.
-using System.Diagnostics;
 using System.Net;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
