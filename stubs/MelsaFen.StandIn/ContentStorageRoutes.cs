@@ -55,11 +55,12 @@ public static class ContentStorageRoutes
         return blobPaths;
     }
 
-    // The stored file a blob path names, or null when there is none.
+    // The stored file a blob path names, or null when there is none under the root folder.
     private static string? Locate(string blobRoot, string? blobPath)
     {
-        var file = Path.Combine(blobRoot, blobPath ?? "");
-        return File.Exists(file) ? file : null;
+        var file = Path.GetFullPath(blobPath ?? "", blobRoot);
+        var insideRoot = file.StartsWith(Path.TrimEndingDirectorySeparator(blobRoot) + Path.DirectorySeparatorChar, StringComparison.Ordinal);
+        return insideRoot && File.Exists(file) ? file : null;
     }
 
     private static IResult NotFound(string? blobPath) =>
