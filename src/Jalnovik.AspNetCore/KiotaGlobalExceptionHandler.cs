@@ -5,7 +5,6 @@ using Microsoft.AspNetCore.WebUtilities;
 using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Logging;
 using Microsoft.Kiota.Abstractions;
-using Jalnovik.AspNetCore;
 
 namespace Jalnovik.AspNetCore {
     public class KiotaGlobalExceptionHandler : IExceptionHandler {
